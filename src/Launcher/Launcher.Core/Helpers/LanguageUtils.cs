@@ -54,6 +54,8 @@ namespace Launcher.Core.Helpers
             {
                 case ELanguage.FRENCH:
                     return @"../../../Resources/Images/FR.png";
+                case ELanguage.GERMAN:
+                    return @"../../../Resources/Images/DE.png";
                 case ELanguage.SPANISH:
                     return @"../../../Resources/Images/ES.png";
                 case ELanguage.ENGLISH:
