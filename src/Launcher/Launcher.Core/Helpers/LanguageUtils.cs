@@ -49,8 +49,8 @@ namespace Launcher.Core.Helpers
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            var level = (ELanguage)value;
-            switch (level)
+            var language = (ELanguage)value;
+            switch (language)
             {
                 case ELanguage.FRENCH:
                     return @"../../../Resources/Images/FR.png";
